@@ -10,7 +10,7 @@ namespace Lts4DLauncher
     {
         #region Veldelio Wrapper
 
-        private const string VeldelioLangDLL = "VeldelioLang.dll";
+        private const string VeldelioLangDLL = "OxyLang.dll";
 
         [DllImport(VeldelioLangDLL)]
         public static extern int OXYCFG_getLic();
