@@ -122,6 +122,7 @@ namespace Lts4DLauncher
             if (OXYCFG_checkRegistrazione_InternetSydaRel() != true)
             {
                 Close();
+                return;
             }
             //
             if (File.Exists("KERN_I.MSG"))
@@ -141,6 +142,11 @@ namespace Lts4DLauncher
         }
         private void FormMain_Shown(object sender, EventArgs e)
         {
+            // Mono raises Shown even when Load has closed the launcher.
+            if (IsDisposed)
+            {
+                return;
+            }
             // Licence F gets the welcome dialog instead of the maintenance check.
             if (OXYCFG_getLic() == OXYCFG_LIC_F())
             {
@@ -399,7 +405,7 @@ namespace Lts4DLauncher
             psi.CreateNoWindow = false;
             psi.UseShellExecute = false;
             // The path is relative to the working directory, not to the launcher's own folder.
-            psi.FileName = @".\" + exeName;
+            psi.FileName = Path.Combine(".", exeName);
             psi.WindowStyle = ProcessWindowStyle.Normal;
             if (!string.IsNullOrEmpty(parameters))
             {
