@@ -505,8 +505,6 @@ namespace Lts4DLauncher
                 {
                     button_REG.PerformClick();
                 }
-
-                DialogResult = DialogResult.OK;
             }
 
         }
