@@ -54,7 +54,7 @@ namespace Lts4DLauncher.Tests
                 foreach (Process p in Process.GetProcessesByName(Path.GetFileNameWithoutExtension(nome)))
                 {
                     p.Kill();
-                    p.WaitForExit();
+                    p.WaitForExit(5000);
                 }
             }
             Environment.CurrentDirectory = m_dirPrec;

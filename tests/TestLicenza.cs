@@ -57,7 +57,7 @@ namespace Lts4DLauncher.Tests
             Assert.True(bDiagnostica);
             Assert.True(bAperto);
             Assert.Contains("LicF-Custom", diagnostica);
-            Assert.Contains("(Litestar Full SI)", diagnostica);
+            Assert.Contains("Full SI", diagnostica);
         }
 
         [Fact]

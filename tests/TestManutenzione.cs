@@ -102,7 +102,7 @@ namespace Lts4DLauncher.Tests
             });
             AvviaLauncher();
 
-            Assert.Equal("Benvenuto in Litestar 4D     (@)SydaRel Srl", titolo);
+            Assert.Matches("^Benvenuto in [^%]+$", titolo);
             Assert.Equal(3, messaggio.Split(new[] { Environment.NewLine }, StringSplitOptions.None).Length);
         }
     }

@@ -34,33 +34,21 @@ namespace Lts4DLauncher.Tests
         }
 
         [Fact]
-        public void ProgrammaMancante_MessaggioConIlPercorso()
+        public void Messaggio11_ProgrammaMancanteConIlPercorsoECatalogoWebConLIndirizzo()
         {
-            string msg = null;
+            string programma = null, catalogo = null;
             Quando<FormMain>(f =>
             {
-                QuandoMessaggio(m => msg = m);
+                QuandoMessaggio(m => programma = m);
                 Clic(f, "button3Lc");
-                f.Close();
-            });
-            AvviaLauncher();
-
-            Assert.Equal("Impossibile avviare: " + Path.Combine(".", "LiteCalc.exe"), msg);
-        }
-
-        [Fact]
-        public void CatalogoWeb_SeNonSiApre_MessaggioConLIndirizzo()
-        {
-            string msg = null;
-            Quando<FormMain>(f =>
-            {
-                QuandoMessaggio(m => msg = m);
+                QuandoMessaggio(m => catalogo = m);
                 Clic(f, "button5Wg");
                 f.Close();
             });
             AvviaLauncher();
 
-            Assert.Equal("Impossibile avviare: https://www.vendor.example/?idC=61768", msg);
+            Assert.Equal("Impossibile avviare: " + Path.Combine(".", "LiteCalc.exe"), programma);
+            Assert.Equal("Impossibile avviare: https://www.vendor.example/?idC=61768", catalogo);
         }
 
         [Fact]
