@@ -1,3 +1,5 @@
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -45,13 +47,19 @@ namespace Lts4DLauncher.Tests
         }
 
         [Fact]
-        public void Avvio_BottoneGonio_SoloConProgrammaEModulo()
+        public void Avvio_FileNellaCartellaDiLavoro_LogoEBottoneGonioSoloConModulo()
         {
             File.WriteAllText("GonioCtrl.exe", "");
+            using (Bitmap logoNuovo = new Bitmap(3, 2))
+            {
+                logoNuovo.Save("KERN_I.MSG", ImageFormat.Png);
+            }
             bool bSoloFile = true, bFileEModulo = false;
+            string logo = null;
             Quando<FormMain>(f =>
             {
                 bSoloFile = Campo<Button>(f, "button6Gw").Enabled;
+                logo = Campo<PictureBox>(f, "pictureBoxLogoBig").ImageLocation;
                 f.Close();
             });
             AvviaLauncher();
@@ -63,6 +71,7 @@ namespace Lts4DLauncher.Tests
             });
             AvviaLauncher();
 
+            Assert.Equal("KERN_I.MSG", logo);
             Assert.False(bSoloFile);
             Assert.True(bFileEModulo);
         }
