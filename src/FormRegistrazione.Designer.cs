@@ -427,7 +427,6 @@ namespace Lts4DLauncher
             // button_OK
             // 
             this.button_OK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.button_OK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.button_OK.Location = new System.Drawing.Point(436, 581);
             this.button_OK.Name = "button_OK";
             this.button_OK.Size = new System.Drawing.Size(128, 26);

@@ -484,8 +484,8 @@ namespace Lts4DLauncher
         private void button_OK_Click(object sender, System.EventArgs e)
         {
             // Holding Shift on Ok reveals the hidden diagnostics box, and holding Control opens
-            // the proxy setup. button_OK has DialogResult.OK in the designer, so resetting it to
-            // None is what keeps the form open in those two cases. The modifier must match
+            // the proxy setup. Only the plain Ok path sets DialogResult.OK, so the form stays
+            // open in those two cases. The modifier must match
             // exactly, so Shift+Control falls through to the normal Ok path.
             if (Control.ModifierKeys == Keys.Shift)
             {
@@ -505,6 +505,8 @@ namespace Lts4DLauncher
                 {
                     button_REG.PerformClick();
                 }
+
+                DialogResult = DialogResult.OK;
             }
 
         }

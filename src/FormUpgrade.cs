@@ -291,6 +291,7 @@ namespace Lts4DLauncher
                 }
                 return;
             }
+            DialogResult = DialogResult.Cancel;
         }
     }
 }

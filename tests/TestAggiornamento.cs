@@ -42,10 +42,17 @@ namespace Lts4DLauncher.Tests
                     bScarica = Campo<Button>(u, "button_Download").Enabled;
                     bNovita = Campo<Button>(u, "button_UpgNews").Enabled;
                     ConTasti(Keys.Shift, () => Clic(u, "button_Cancel"));
-                    bDebug = Campo<TextBox>(u, "textBox_LogDbg").Visible;
-                    ConTasti(Keys.Shift, () => Clic(u, "button_Cancel"));
-                    bDebugDopo = Campo<TextBox>(u, "textBox_LogDbg").Visible;
-                    Clic(u, "button_Cancel");
+                    // Looked at on later ticks, once the message loop has acted on any close.
+                    Quando(g => true, g =>
+                    {
+                        bDebug = u.Visible && Campo<TextBox>(u, "textBox_LogDbg").Visible;
+                        ConTasti(Keys.Shift, () => Clic(u, "button_Cancel"));
+                        Quando(h => true, h =>
+                        {
+                            bDebugDopo = !u.Visible || Campo<TextBox>(u, "textBox_LogDbg").Visible;
+                            Clic(u, "button_Cancel");
+                        });
+                    });
                 });
                 Clic(f, "button_AggiornaProg");
                 f.Close();

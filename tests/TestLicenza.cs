@@ -43,10 +43,14 @@ namespace Lts4DLauncher.Tests
                 bModificabile = !Campo<TextBox>(r, "textBox_ED_CA").ReadOnly;
                 messaggio = Campo<Label>(r, "label_TXT_1").Text;
                 ConTasti(Keys.Shift, () => Clic(r, "button_OK"));
-                bDiagnostica = Campo<TextBox>(r, "textBox1").Visible;
-                diagnostica = Campo<TextBox>(r, "textBox1").Text;
-                bAperto = r.Visible;
-                r.Close();
+                // Looked at on a later tick, once the message loop has acted on any close.
+                Quando(f => true, f =>
+                {
+                    bDiagnostica = Campo<TextBox>(r, "textBox1").Visible;
+                    diagnostica = Campo<TextBox>(r, "textBox1").Text;
+                    bAperto = r.Visible;
+                    r.Close();
+                });
             });
 
             Assert.Matches("^[0-9A-F]{4}(-[0-9A-F]{4}){3}$", cp);
@@ -92,13 +96,19 @@ namespace Lts4DLauncher.Tests
         [Fact]
         public void CtrlOk_DomandeProxySalvate()
         {
+            bool bAperto = false;
             ConDialogo(null, r =>
             {
                 QuandoMessaggio(m => QuandoMessaggio(n => Quando(f => f.Text == "Proxy Config" && f.Controls.Count == 4, RispondiInput), DialogResult.No), DialogResult.Yes);
                 ConTasti(Keys.Control, () => Clic(r, "button_OK"));
-                r.Close();
+                Quando(f => true, f =>
+                {
+                    bAperto = r.Visible;
+                    r.Close();
+                });
             });
 
+            Assert.True(bAperto);
             Assert.Equal(new[] { "ProxySkip=0", "ProxyAuto=0", "ProxyServer=proxy:8080", "ProxyUser=dom\\utente", "ProxyPassword=pw" },
                 File.ReadAllLines("OxyLang.cfg"));
         }
