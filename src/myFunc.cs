@@ -57,6 +57,7 @@ namespace Lts4DLauncher
                 buttonCancel.DialogResult = DialogResult.Cancel;
 
                 label.SetBounds(9, 12, 372, 13);
+                label.AutoSize = true;
                 textBox.SetBounds(12, 32, 372, 20);
                 buttonOk.SetBounds(228, 64, 75, 23);
                 buttonCancel.SetBounds(309, 64, 75, 23);
