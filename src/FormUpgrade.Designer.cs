@@ -10,6 +10,12 @@ namespace Lts4DLauncher
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // A download still running when the dialog goes stops with it.
+                m_client.CancelAsync();
+                m_client.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -141,10 +141,12 @@ namespace Lts4DLauncher
                     }
                 }
             }
-            FormUpgrade formUpgrade = new FormUpgrade(upgStatus);
-            if (formUpgrade.ShowDialog() == DialogResult.OK)
+            using (FormUpgrade formUpgrade = new FormUpgrade(upgStatus))
             {
-                return true;
+                if (formUpgrade.ShowDialog() == DialogResult.OK)
+                {
+                    return true;
+                }
             }
             return false;
         }
@@ -198,6 +200,11 @@ namespace Lts4DLauncher
                 textBox_LogDbg.Text += string.Format("OXYUPG_getLinkToDownload return {0}", bOk) + Environment.NewLine;
                 textBox_LogDbg.Text += string.Format("linkToDownload={0}", linkToDownload) + Environment.NewLine;
                 textBox_LogDbg.Text += string.Format("pathFileNameToSaveAs={0}", pathFileNameToSaveAs) + Environment.NewLine;
+                if (!bOk)
+                {
+                    this.textBox_Log.Text += OLang.getString((int)LngId.CONNECTION_PROBLEM) + Environment.NewLine;
+                    return;
+                }
                 string vlinkToDownload = linkToDownload.ToString();
                 //Start the download
                 m_sw.Restart();
@@ -239,6 +246,11 @@ namespace Lts4DLauncher
             StringBuilder strUpgNews = new StringBuilder(1024);
             bool bOk = OXYUPG_getLinkUpgNews(strUpgNews);
             textBox_LogDbg.Text += strUpgNews.ToString() + Environment.NewLine;
+            if (!bOk)
+            {
+                textBox_Log.Text += OLang.getString((int)LngId.CONNECTION_PROBLEM) + Environment.NewLine;
+                return;
+            }
             Process.Start(strUpgNews.ToString());
         }
 

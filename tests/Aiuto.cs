@@ -142,13 +142,17 @@ namespace Lts4DLauncher.Tests
             });
         }
 
-        private static void ChiudiTutto()
+        private void ChiudiTutto()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToArray())
             {
                 if (f.Modal)
                 {
+                    // The forms below close once this dialog's loop has ended: Mono leaves the
+                    // main loop running when the launcher closes inside a dialog's loop.
                     f.DialogResult = DialogResult.Cancel;
+                    Quando(g => true, g => ChiudiTutto());
+                    return;
                 }
                 else
                 {

@@ -130,6 +130,25 @@ namespace Lts4DLauncher.Tests
         }
 
         [Fact]
+        public void ConContratto_SenzaLinkDiDownload_ProblemaDiConnessione()
+        {
+            NuovaVersione("1.1");
+            File.WriteAllText("upg.txt", "Version=1.1\n");
+            OXYTEST_setLicenza(FormMain.OXYCFG_LIC_C(), MOD_CONTRATTO, 20991231, "");
+            string log = null;
+            Quando<FormUpgrade>(u =>
+            {
+                Clic(u, "button_Download");
+                log = Log(u);
+                Quando<FormMain>(f => f.Close());
+                Clic(u, "button_Cancel");
+            });
+            AvviaLauncher();
+
+            Assert.Equal("È disponibile un aggiornamento.\nProblema di connessione.\n".Replace("\n", Environment.NewLine), log);
+        }
+
+        [Fact]
         public void ConContratto_InterrompiDownload()
         {
             NuovaVersione("2.0");
