@@ -358,6 +358,7 @@ namespace Lts4DLauncher
             }
             catch
             {
+                OLang.loadLangSection("FORM_MAIN");
                 MessageBox.Show(OLang.getString(11)+" "+s,"", MessageBoxButtons.OK);
             }
         }
@@ -433,6 +434,7 @@ namespace Lts4DLauncher
             }
             catch
             {
+                OLang.loadLangSection("FORM_MAIN");
                 MessageBox.Show(OLang.getString(11)+" "+psi.FileName, "", MessageBoxButtons.OK);
                 return false;
             }
@@ -495,6 +497,7 @@ namespace Lts4DLauncher
         {
             ContextMenuStrip cm = new ContextMenuStrip();
             cm.ItemClicked += OnItemLanguageClicked;
+            cm.Closed += (s, a) => cm.BeginInvoke(new Action(cm.Dispose));
             //
             int n = OLang.loadLangModuleSection("MOD_LINGUE", "SEZ_Lingue");
             int k = OXYLANG_getProgLangId();
