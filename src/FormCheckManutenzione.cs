@@ -8,61 +8,61 @@ namespace Lts4DLauncher
 {
     public partial class FormCheckManutenzione : Form
     {
-        #region Veldelio Wrapper
+        #region OxyLang Wrapper
 
-        private const string VeldelioLangDLL = "OxyLang.dll";
+        private const string OxyLangDLL = "OxyLang.dll";
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_getLic();
 
         /// <summary>
         /// A bool return is marshalled by default as a 4-byte Win32 BOOL.
         /// </summary>
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern bool OXYCFG_getModulo_ContrattoManutenzione();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_getScadenza_ContrattoManutenzione();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_DEMO();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_FREE();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_F();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_B();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_G();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_C();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_H();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_L();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_LIC_A();
 
         /// <summary>
         /// The marshaller frees the returned string with CoTaskMemFree, so the native side must
         /// allocate it that way.
         /// </summary>
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         [return: MarshalAs(UnmanagedType.LPWStr)]
         public static extern string OXYCFG_getProgramLangName();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern int OXYCFG_get_CM_DontShowUntilDate();
 
-        [DllImport(VeldelioLangDLL)]
+        [DllImport(OxyLangDLL)]
         public static extern void OXYCFG_set_CM_DontShowUntilDate(int intDate);
 
         /// <summary>
