@@ -158,10 +158,9 @@ namespace Lts4DLauncher
                 FormCheckManutenzione.handler();
             }
             //
-            bool b = false;
             // A true result closes the launcher; the startup call passes false, while the update
             // button passes true.
-            if (FormUpgrade.handler(in b) == true)
+            if (FormUpgrade.handler(false) == true)
             {
                 Close();
                 return;
@@ -181,8 +180,6 @@ namespace Lts4DLauncher
         }
         private void setWebBrowserLink(String webLicParamID)
         {
-            int lic = OXYCFG_getLic();
-            //
             String p = "http://service.vendor.example/litestar/news.aspx";
             if (string.IsNullOrWhiteSpace(webLicParamID) == true)
             {
@@ -464,8 +461,7 @@ namespace Lts4DLauncher
         private void button_AggiornaProg_Click(object sender, EventArgs e)
         {
             //
-            bool b = true;
-            if (FormUpgrade.handler(in b) == true)
+            if (FormUpgrade.handler(true) == true)
             {
                 Close();
                 return;

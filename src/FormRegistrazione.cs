@@ -200,8 +200,7 @@ namespace Lts4DLauncher
             //Panel,icone...
             //Codice programma
             OXYCFG_getCP(m_DllStrBuf);
-            string strTmp = m_DllStrBuf.ToString();
-            textBox_ED_CP.Text = strTmp;
+            textBox_ED_CP.Text = m_DllStrBuf.ToString();
             //Codice Attiv
             OXYCFG_getCA(m_DllStrBuf);
             string strCaTmp = m_DllStrBuf.ToString();
@@ -519,8 +518,7 @@ namespace Lts4DLauncher
         private void FormRegistrazione_FormClosed(object sender, FormClosedEventArgs e)
         {
             OXYCFG_getCA(m_DllStrBuf);
-            string strTmp = m_DllStrBuf.ToString();
-            if (m_origCA != strTmp)
+            if (m_origCA != m_DllStrBuf.ToString())
             {
                 MessageBox.Show(OLang.getString(19));
                 DialogResult = DialogResult.Yes;

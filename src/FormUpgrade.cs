@@ -205,10 +205,9 @@ namespace Lts4DLauncher
                     this.textBox_Log.Text += OLang.getString((int)LngId.CONNECTION_PROBLEM) + Environment.NewLine;
                     return;
                 }
-                string vlinkToDownload = linkToDownload.ToString();
                 //Start the download
                 m_sw.Restart();
-                m_client.DownloadFileAsync(new Uri(vlinkToDownload), pathFileNameToSaveAs.ToString());
+                m_client.DownloadFileAsync(new Uri(linkToDownload.ToString()), pathFileNameToSaveAs.ToString());
                 this.textBox_Log.Text += OLang.getString((int)LngId.CONNECTING) + Environment.NewLine;
                 this.button_Download.Text = OLang.getString((int)LngId.INTERROMPI_DOWNLOAD);
                 m_upgStatus = UpgStatus.Downloading;
