@@ -33,18 +33,18 @@ namespace Lts4DLauncher
             this.label_TXT_1 = new System.Windows.Forms.Label();
             this.groupBox_Moduli = new System.Windows.Forms.GroupBox();
             this.pictureBox_ReportPlus = new System.Windows.Forms.PictureBox();
-            this.label2 = new System.Windows.Forms.Label();
+            this.label_ReportPlus = new System.Windows.Forms.Label();
             this.pictureBox_SportPlus = new System.Windows.Forms.PictureBox();
-            this.label3 = new System.Windows.Forms.Label();
+            this.label_SportPlus = new System.Windows.Forms.Label();
             this.pictureBox_BatcherPlus = new System.Windows.Forms.PictureBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.label_BatcherPlus = new System.Windows.Forms.Label();
             this.pictureBox_UvIrPlus = new System.Windows.Forms.PictureBox();
             this.label_UvIrPlus = new System.Windows.Forms.Label();
             this.pictureBox_HortiPlus = new System.Windows.Forms.PictureBox();
             this.label_HortiPlus = new System.Windows.Forms.Label();
             this.pictureBox_RoadPlus = new System.Windows.Forms.PictureBox();
             this.label_RoadPlus = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBox_Diagnostica = new System.Windows.Forms.TextBox();
             this.label_TXT_DATA_CM = new System.Windows.Forms.Label();
             this.label_ContrattoManutenz = new System.Windows.Forms.Label();
             this.pictureBox_ContrattoManutenz = new System.Windows.Forms.PictureBox();
@@ -100,18 +100,18 @@ namespace Lts4DLauncher
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox_Moduli.Controls.Add(this.pictureBox_ReportPlus);
-            this.groupBox_Moduli.Controls.Add(this.label2);
+            this.groupBox_Moduli.Controls.Add(this.label_ReportPlus);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_SportPlus);
-            this.groupBox_Moduli.Controls.Add(this.label3);
+            this.groupBox_Moduli.Controls.Add(this.label_SportPlus);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_BatcherPlus);
-            this.groupBox_Moduli.Controls.Add(this.label1);
+            this.groupBox_Moduli.Controls.Add(this.label_BatcherPlus);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_UvIrPlus);
             this.groupBox_Moduli.Controls.Add(this.label_UvIrPlus);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_HortiPlus);
             this.groupBox_Moduli.Controls.Add(this.label_HortiPlus);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_RoadPlus);
             this.groupBox_Moduli.Controls.Add(this.label_RoadPlus);
-            this.groupBox_Moduli.Controls.Add(this.textBox1);
+            this.groupBox_Moduli.Controls.Add(this.textBox_Diagnostica);
             this.groupBox_Moduli.Controls.Add(this.label_TXT_DATA_CM);
             this.groupBox_Moduli.Controls.Add(this.label_ContrattoManutenz);
             this.groupBox_Moduli.Controls.Add(this.pictureBox_ContrattoManutenz);
@@ -139,13 +139,13 @@ namespace Lts4DLauncher
             this.pictureBox_ReportPlus.TabIndex = 23;
             this.pictureBox_ReportPlus.TabStop = false;
             // 
-            // label2
+            // label_ReportPlus
             // 
-            this.label2.Location = new System.Drawing.Point(30, 240);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(233, 14);
-            this.label2.TabIndex = 22;
-            this.label2.Text = "Report Plus";
+            this.label_ReportPlus.Location = new System.Drawing.Point(30, 240);
+            this.label_ReportPlus.Name = "label_ReportPlus";
+            this.label_ReportPlus.Size = new System.Drawing.Size(233, 14);
+            this.label_ReportPlus.TabIndex = 22;
+            this.label_ReportPlus.Text = "Report Plus";
             // 
             // pictureBox_SportPlus
             // 
@@ -156,13 +156,13 @@ namespace Lts4DLauncher
             this.pictureBox_SportPlus.TabIndex = 21;
             this.pictureBox_SportPlus.TabStop = false;
             // 
-            // label3
+            // label_SportPlus
             // 
-            this.label3.Location = new System.Drawing.Point(30, 216);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(233, 14);
-            this.label3.TabIndex = 20;
-            this.label3.Text = "Sport Plus";
+            this.label_SportPlus.Location = new System.Drawing.Point(30, 216);
+            this.label_SportPlus.Name = "label_SportPlus";
+            this.label_SportPlus.Size = new System.Drawing.Size(233, 14);
+            this.label_SportPlus.TabIndex = 20;
+            this.label_SportPlus.Text = "Sport Plus";
             // 
             // pictureBox_BatcherPlus
             // 
@@ -173,13 +173,13 @@ namespace Lts4DLauncher
             this.pictureBox_BatcherPlus.TabIndex = 19;
             this.pictureBox_BatcherPlus.TabStop = false;
             // 
-            // label1
+            // label_BatcherPlus
             // 
-            this.label1.Location = new System.Drawing.Point(30, 190);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(233, 14);
-            this.label1.TabIndex = 18;
-            this.label1.Text = "Batcher Plus";
+            this.label_BatcherPlus.Location = new System.Drawing.Point(30, 190);
+            this.label_BatcherPlus.Name = "label_BatcherPlus";
+            this.label_BatcherPlus.Size = new System.Drawing.Size(233, 14);
+            this.label_BatcherPlus.TabIndex = 18;
+            this.label_BatcherPlus.Text = "Batcher Plus";
             // 
             // pictureBox_UvIrPlus
             // 
@@ -232,18 +232,18 @@ namespace Lts4DLauncher
             this.label_RoadPlus.TabIndex = 12;
             this.label_RoadPlus.Text = "Road Plus";
             // 
-            // textBox1
+            // textBox_Diagnostica
             // 
-            this.textBox1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.textBox_Diagnostica.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.textBox1.Location = new System.Drawing.Point(333, 10);
-            this.textBox1.Multiline = true;
-            this.textBox1.Name = "textBox1";
-            this.textBox1.ReadOnly = true;
-            this.textBox1.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBox1.Size = new System.Drawing.Size(209, 339);
-            this.textBox1.TabIndex = 11;
+            this.textBox_Diagnostica.Location = new System.Drawing.Point(333, 10);
+            this.textBox_Diagnostica.Multiline = true;
+            this.textBox_Diagnostica.Name = "textBox_Diagnostica";
+            this.textBox_Diagnostica.ReadOnly = true;
+            this.textBox_Diagnostica.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.textBox_Diagnostica.Size = new System.Drawing.Size(209, 339);
+            this.textBox_Diagnostica.TabIndex = 11;
             // 
             // label_TXT_DATA_CM
             // 
@@ -530,7 +530,7 @@ namespace Lts4DLauncher
         private System.Windows.Forms.PictureBox pictureBox_TunnelPlus;
         private System.Windows.Forms.Label label_EmergencyPlus;
         private System.Windows.Forms.PictureBox pictureBox_EmergencyPlus;
-        private System.Windows.Forms.TextBox textBox1;
+        private System.Windows.Forms.TextBox textBox_Diagnostica;
         private System.Windows.Forms.Label label_TXT_DATA_CM;
         private System.Windows.Forms.Label label_ContrattoManutenz;
         private System.Windows.Forms.PictureBox pictureBox_ContrattoManutenz;
@@ -558,10 +558,10 @@ namespace Lts4DLauncher
         private System.Windows.Forms.PictureBox pictureBox_HortiPlus;
         private System.Windows.Forms.Label label_HortiPlus;
         private System.Windows.Forms.PictureBox pictureBox_BatcherPlus;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label_BatcherPlus;
         private System.Windows.Forms.PictureBox pictureBox_ReportPlus;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label_ReportPlus;
         private System.Windows.Forms.PictureBox pictureBox_SportPlus;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label_SportPlus;
     }
 }

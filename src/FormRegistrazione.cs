@@ -192,7 +192,7 @@ namespace Lts4DLauncher
             // open.
             m_origCA = m_DllStrBuf.ToString();
             // The diagnostics box starts hidden and is shown only through Shift+Ok.
-            textBox1.Hide();
+            textBox_Diagnostica.Hide();
         }
 
         private void updateFormRegistrazione_ByCurReg()
@@ -425,8 +425,8 @@ namespace Lts4DLauncher
             OXYCFG_getExtraProd(m_DllStrBuf);
             strHelp += string.Format("ExtraCatalog: {0} \r\n", m_DllStrBuf);
 
-            // The diagnostics text is rebuilt on every refresh even while textBox1 is hidden.
-            textBox1.Text = strHelp;
+            // The diagnostics text is rebuilt on every refresh even while its box is hidden.
+            textBox_Diagnostica.Text = strHelp;
         }
 
         /// <summary>
@@ -488,7 +488,7 @@ namespace Lts4DLauncher
             // exactly, so Shift+Control falls through to the normal Ok path.
             if (Control.ModifierKeys == Keys.Shift)
             {
-                textBox1.Show();
+                textBox_Diagnostica.Show();
                 DialogResult = DialogResult.None;
             }
             else if (Control.ModifierKeys == Keys.Control)

@@ -46,8 +46,8 @@ namespace Lts4DLauncher.Tests
                 // Looked at on a later tick, once the message loop has acted on any close.
                 Quando(f => true, f =>
                 {
-                    bDiagnostica = Campo<TextBox>(r, "textBox1").Visible;
-                    diagnostica = Campo<TextBox>(r, "textBox1").Text;
+                    bDiagnostica = Campo<TextBox>(r, "textBox_Diagnostica").Visible;
+                    diagnostica = Campo<TextBox>(r, "textBox_Diagnostica").Text;
                     bAperto = r.Visible;
                     r.Close();
                 });
